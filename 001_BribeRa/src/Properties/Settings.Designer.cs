@@ -1,24 +1,45 @@
 namespace BribeRa.Properties {
     
     
+    /// <summary>
+    /// Generated Settings Class.
+    /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
     internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
         
+        /// <summary>
+        /// The single shared instance is wrapped by ApplicationSettingsBase.Synchronized, so reads
+        /// from several threads go through one lock. Building a plain new Settings() elsewhere
+        /// gives an unsynchronized copy that does not share this instance's loaded values.
+        /// </summary>
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
+        /// <summary>
+        /// This is the entry point for all service URLs below. It always returns the same
+        /// synchronized instance created once when the type initializes.
+        /// </summary>
         public static Settings Default {
             get {
                 return defaultInstance;
             }
         }
         
+        /// <summary>
+        /// Each property follows the same pattern. It is application-scoped, so it has no setter
+        /// and cannot be saved back at run time; change it in the config file. It is marked
+        /// WebServiceUrl so the designer treats it as a web reference address. When the config file
+        /// has no entry, the DefaultSettingValue applies, which points at localhost.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/taldalor/ASPFusionManager.asmx")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         public string BribeRa_ASPFusionManager_ASPFusionManager {
             get {
+                // The indexer key must match the property name exactly. ApplicationSettingsBase
+                // looks the setting up by this string, so renaming only one side breaks the lookup
+                // at run time, not at compile time.
                 return ((string)(this["BribeRa_ASPFusionManager_ASPFusionManager"]));
             }
         }
@@ -193,6 +214,10 @@ namespace BribeRa.Properties {
             }
         }
         
+        /// <summary>
+        /// The default path is lower case, unlike most entries here. Path matching on the server
+        /// decides whether the case matters, so keep the spelling when editing it.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/taldalor/sharedsslmanager.asmx")]
@@ -203,6 +228,11 @@ namespace BribeRa.Properties {
             }
         }
         
+        /// <summary>
+        /// This HC7 key has the same default address as BribeRa_MailManager_MailManager but is
+        /// a separate setting. Changing one URL in the config file does not move the other, so both
+        /// entries must be edited when the service moves.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/taldalor/MailManager.asmx")]
@@ -213,6 +243,10 @@ namespace BribeRa.Properties {
             }
         }
         
+        /// <summary>
+        /// The default path is lower case, like the sharedsslmanager and organizationmanager
+        /// entries.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/taldalor/communicationmanager.asmx")]
@@ -233,6 +267,10 @@ namespace BribeRa.Properties {
             }
         }
         
+        /// <summary>
+        /// This shares its default with BribeRa_SharePointManager_SharePointManager but is
+        /// stored under its own key. The two can point at different hosts once configured.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/taldalor/SharePointManager.asmx")]
@@ -273,6 +311,10 @@ namespace BribeRa.Properties {
             }
         }
         
+        /// <summary>
+        /// This has the same default as BribeRa_VPSManager_VPSManager under a separate key.
+        /// Each client built from these must be pointed at its host independently.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/taldalor/VPSManager.asmx")]
@@ -283,6 +325,11 @@ namespace BribeRa.Properties {
             }
         }
         
+        /// <summary>
+        /// This is the start of the HC7 group. Each entry below mirrors an BribeRa entry of
+        /// the same service with the same default address. The key differs only in its first part,
+        /// so a config file that sets only one family leaves the other on localhost.
+        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/taldalor/ASPFusionManager.asmx")]

@@ -189,7 +189,7 @@ namespace BribeRa.ExchangeManager {
         private bool useDefaultCredentialsSetExplicitly;
         
         public ExchangeManager() {
-            this.Url = global::BribeRa.Properties.Settings.Default.ElroLix_ExchangeManager_ExchangeManager;
+            this.Url = global::BribeRa.Properties.Settings.Default.BribeRa_ExchangeManager_ExchangeManager;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

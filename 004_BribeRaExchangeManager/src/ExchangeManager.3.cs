@@ -42,16 +42,16 @@ namespace BribeRa.ExchangeManager {
         
         /// <summary>
         /// This runs once per event-based call, after it has finished, failed or been cancelled.
-        /// When aq is null the outcome is discarded, including any Error, and nothing reports that
+        /// When GetDistributionGroupEmailAddressesCompleted is null the outcome is discarded, including any Error, and nothing reports that
         /// the call ended.
         /// </summary>
         private void OnGetDistributionGroupEmailAddressesOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.GetDistributionGroupEmailAddressesCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base class built
                 // for this operation, so the cast holds. Results, Error, Cancelled and UserState
                 // are passed on as they are, so a handler must check Error and Cancelled itself.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new GetDistributionGroupEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDistributionGroupEmailAddressesCompleted(this, new GetDistributionGroupEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,12 +130,12 @@ namespace BribeRa.ExchangeManager {
         }
         
         /// <summary>
-        /// When ar is null the result of the add, including a failure, is dropped without notice.
+        /// When AddMailListEmailAddressCompleted is null the result of the add, including a failure, is dropped without notice.
         /// </summary>
         private void OnAddMailListEmailAddressOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.AddMailListEmailAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new AddMailListEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddMailListEmailAddressCompleted(this, new AddMailListEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -202,12 +202,12 @@ namespace BribeRa.ExchangeManager {
         }
         
         /// <summary>
-        /// When at is null the outcome of the group add is discarded.
+        /// When AddDistributionGroupEmailAddressCompleted is null the outcome of the group add is discarded.
         /// </summary>
         private void OnAddDistributionGroupEmailAddressOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.AddDistributionGroupEmailAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new AddDistributionGroupEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDistributionGroupEmailAddressCompleted(this, new AddDistributionGroupEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,12 +269,12 @@ namespace BribeRa.ExchangeManager {
         }
         
         /// <summary>
-        /// When au is null the completion, including any error, goes unreported.
+        /// When SetMailListEmailAddressAsPrimaryCompleted is null the completion, including any error, goes unreported.
         /// </summary>
         private void OnSetMailListEmailAddressAsPrimaryOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.SetMailListEmailAddressAsPrimaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new SetMailListEmailAddressAsPrimaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMailListEmailAddressAsPrimaryCompleted(this, new SetMailListEmailAddressAsPrimaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,12 +336,12 @@ namespace BribeRa.ExchangeManager {
         }
         
         /// <summary>
-        /// When av is null the completion is dropped.
+        /// When SetDistributionGroupEmailAddressAsPrimaryCompleted is null the completion is dropped.
         /// </summary>
         private void OnSetDistributionGroupEmailAddressAsPrimaryOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.SetDistributionGroupEmailAddressAsPrimaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new SetDistributionGroupEmailAddressAsPrimaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDistributionGroupEmailAddressAsPrimaryCompleted(this, new SetDistributionGroupEmailAddressAsPrimaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,12 +403,12 @@ namespace BribeRa.ExchangeManager {
         }
         
         /// <summary>
-        /// When aw is null the outcome of the removal is discarded.
+        /// When RemoveMailListEmailAddressCompleted is null the outcome of the removal is discarded.
         /// </summary>
         private void OnRemoveMailListEmailAddressOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.RemoveMailListEmailAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new RemoveMailListEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveMailListEmailAddressCompleted(this, new RemoveMailListEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,12 +470,12 @@ namespace BribeRa.ExchangeManager {
         }
         
         /// <summary>
-        /// When ax is null the completion is dropped.
+        /// When RemoveDistributionGroupEmailAddressCompleted is null the completion is dropped.
         /// </summary>
         private void OnRemoveDistributionGroupEmailAddressOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.RemoveDistributionGroupEmailAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new RemoveDistributionGroupEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveDistributionGroupEmailAddressCompleted(this, new RemoveDistributionGroupEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,12 +537,12 @@ namespace BribeRa.ExchangeManager {
         }
         
         /// <summary>
-        /// When ay is null the result of the read is discarded.
+        /// When GetMailListAcceptedSendersCompleted is null the result of the read is discarded.
         /// </summary>
         private void OnGetMailListAcceptedSendersOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.GetMailListAcceptedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new GetMailListAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMailListAcceptedSendersCompleted(this, new GetMailListAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,10 +600,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetDistributionGroupAcceptedSendersOperationCompleted(object arg) {
-            // When az is null the completion, including any error, goes unreported.
-            if ((this.az != null)) {
+            // When GetDistributionGroupAcceptedSendersCompleted is null the completion, including any error, goes unreported.
+            if ((this.GetDistributionGroupAcceptedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new GetDistributionGroupAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDistributionGroupAcceptedSendersCompleted(this, new GetDistributionGroupAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

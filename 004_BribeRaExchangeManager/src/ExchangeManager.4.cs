@@ -62,16 +62,16 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetMailListAcceptedSendersOperationCompleted(object arg) {
-            // When ba is null the outcome, including any Error, is dropped here. Nothing is thrown
+            // When SetMailListAcceptedSendersCompleted is null the outcome, including any Error, is dropped here. Nothing is thrown
             // on this path, so failures are seen only through the event args.
-            if ((this.ba != null)) {
+            if ((this.SetMailListAcceptedSendersCompleted != null)) {
                 // This cast holds because InvokeAsync hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on as the raw object array. Error, Cancelled and UserState are
                 // passed unchanged, so a handler must check Error and Cancelled before reading the
                 // result.
-                this.ba(this, new SetMailListAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMailListAcceptedSendersCompleted(this, new SetMailListAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,10 +138,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetMailListRejectedSendersOperationCompleted(object arg) {
-            // If bb is null the completion is dropped, errors included.
-            if ((this.bb != null)) {
+            // If GetMailListRejectedSendersCompleted is null the completion is dropped, errors included.
+            if ((this.GetMailListRejectedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new GetMailListRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMailListRejectedSendersCompleted(this, new GetMailListRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,10 +199,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetDistributionGroupRejectedSendersOperationCompleted(object arg) {
-            // If bc is null the result and any Error are discarded here.
-            if ((this.bc != null)) {
+            // If GetDistributionGroupRejectedSendersCompleted is null the result and any Error are discarded here.
+            if ((this.GetDistributionGroupRejectedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new GetDistributionGroupRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDistributionGroupRejectedSendersCompleted(this, new GetDistributionGroupRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,10 +263,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetMailListRejectedSendersOperationCompleted(object arg) {
-            // If bd is null the result is dropped.
-            if ((this.bd != null)) {
+            // If SetMailListRejectedSendersCompleted is null the result is dropped.
+            if ((this.SetMailListRejectedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new SetMailListRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMailListRejectedSendersCompleted(this, new SetMailListRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,10 +328,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetDistributionGroupAdvancedPropertiesOperationCompleted(object arg) {
-            // If be is null nothing is raised and the outcome is lost.
-            if ((this.be != null)) {
+            // If SetDistributionGroupAdvancedPropertiesCompleted is null nothing is raised and the outcome is lost.
+            if ((this.SetDistributionGroupAdvancedPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new SetDistributionGroupAdvancedPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDistributionGroupAdvancedPropertiesCompleted(this, new SetDistributionGroupAdvancedPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,10 +390,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetDistributionGroupAcceptedSendersOperationCompleted(object arg) {
-            // If bf is null the completion, including any error, is silently discarded.
-            if ((this.bf != null)) {
+            // If SetDistributionGroupAcceptedSendersCompleted is null the completion, including any error, is silently discarded.
+            if ((this.SetDistributionGroupAcceptedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new SetDistributionGroupAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDistributionGroupAcceptedSendersCompleted(this, new SetDistributionGroupAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,10 +447,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetDistributionGroupRejectedSendersOperationCompleted(object arg) {
-            // If bg is null the result is dropped.
-            if ((this.bg != null)) {
+            // If SetDistributionGroupRejectedSendersCompleted is null the result is dropped.
+            if ((this.SetDistributionGroupRejectedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new SetDistributionGroupRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDistributionGroupRejectedSendersCompleted(this, new SetDistributionGroupRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,10 +505,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetPublicFoldersOperationCompleted(object arg) {
-            // If bh is null the folder listing and any Error are dropped.
-            if ((this.bh != null)) {
+            // If GetPublicFoldersCompleted is null the folder listing and any Error are dropped.
+            if ((this.GetPublicFoldersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new GetPublicFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPublicFoldersCompleted(this, new GetPublicFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,11 +570,11 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnAddPublicFolderOperationCompleted(object arg) {
-            // If bi is null the completion is dropped and a failed add goes unreported on this
+            // If AddPublicFolderCompleted is null the completion is dropped and a failed add goes unreported on this
             // path.
-            if ((this.bi != null)) {
+            if ((this.AddPublicFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new AddPublicFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPublicFolderCompleted(this, new AddPublicFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

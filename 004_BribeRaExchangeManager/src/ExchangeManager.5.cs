@@ -29,16 +29,16 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetPublicFolderGeneralPropertiesOperationCompleted(object arg) {
-            // Nothing is raised when bj is null, and the outcome of the call, including any error,
+            // Nothing is raised when GetPublicFolderGeneralPropertiesCompleted is null, and the outcome of the call, including any error,
             // is then not reported anywhere.
-            if ((this.bj != null)) {
+            if ((this.GetPublicFolderGeneralPropertiesCompleted != null)) {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs, which is why the
                 // cast from object holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged, so a handler can
                 // tell failed or cancelled calls from completed ones and match each result to the
                 // call that started it.
-                this.bj(this, new GetPublicFolderGeneralPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPublicFolderGeneralPropertiesCompleted(this, new GetPublicFolderGeneralPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -108,10 +108,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetPublicFolderGeneralPropertiesOperationCompleted(object arg) {
-            // When bk is null the outcome, including any error, is not reported.
-            if ((this.bk != null)) {
+            // When SetPublicFolderGeneralPropertiesCompleted is null the outcome, including any error, is not reported.
+            if ((this.SetPublicFolderGeneralPropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new SetPublicFolderGeneralPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPublicFolderGeneralPropertiesCompleted(this, new SetPublicFolderGeneralPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,10 +173,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetPublicFolderAdvancePropertiesOperationCompleted(object arg) {
-            // When bl is null the result is not reported anywhere.
-            if ((this.bl != null)) {
+            // When GetPublicFolderAdvancePropertiesCompleted is null the result is not reported anywhere.
+            if ((this.GetPublicFolderAdvancePropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetPublicFolderAdvancePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPublicFolderAdvancePropertiesCompleted(this, new GetPublicFolderAdvancePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,10 +235,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetPublicFolderAdvancePropertiesOperationCompleted(object arg) {
-            // When bm is null the outcome, including any error, is not reported.
-            if ((this.bm != null)) {
+            // When SetPublicFolderAdvancePropertiesCompleted is null the outcome, including any error, is not reported.
+            if ((this.SetPublicFolderAdvancePropertiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new SetPublicFolderAdvancePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPublicFolderAdvancePropertiesCompleted(this, new SetPublicFolderAdvancePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,10 +299,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnDeletePublicFolderOperationCompleted(object arg) {
-            // When bn is null the outcome of the delete, including any error, is not reported.
-            if ((this.bn != null)) {
+            // When DeletePublicFolderCompleted is null the outcome of the delete, including any error, is not reported.
+            if ((this.DeletePublicFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new DeletePublicFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePublicFolderCompleted(this, new DeletePublicFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,10 +361,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetPublicFolderEmailAddressesOperationCompleted(object arg) {
-            // When bo is null the result is not reported anywhere.
-            if ((this.bo != null)) {
+            // When GetPublicFolderEmailAddressesCompleted is null the result is not reported anywhere.
+            if ((this.GetPublicFolderEmailAddressesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new GetPublicFolderEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPublicFolderEmailAddressesCompleted(this, new GetPublicFolderEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnAddPublicFolderEmailAddressOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.AddPublicFolderEmailAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new AddPublicFolderEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPublicFolderEmailAddressCompleted(this, new AddPublicFolderEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -497,10 +497,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetPublicFolderEmailAddressAsPrimaryOperationCompleted(object arg) {
-            // When bq is null the result, including any error, is not reported.
-            if ((this.bq != null)) {
+            // When SetPublicFolderEmailAddressAsPrimaryCompleted is null the result, including any error, is not reported.
+            if ((this.SetPublicFolderEmailAddressAsPrimaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new SetPublicFolderEmailAddressAsPrimaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPublicFolderEmailAddressAsPrimaryCompleted(this, new SetPublicFolderEmailAddressAsPrimaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,10 +563,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnRemovePublicFolderEmailAddressOperationCompleted(object arg) {
-            // When br is null the completion is not reported anywhere.
-            if ((this.br != null)) {
+            // When RemovePublicFolderEmailAddressCompleted is null the completion is not reported anywhere.
+            if ((this.RemovePublicFolderEmailAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new RemovePublicFolderEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemovePublicFolderEmailAddressCompleted(this, new RemovePublicFolderEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -37,15 +37,15 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetPublicFolderAcceptedSendersOperationCompleted(object arg) {
-            // When bs is null, this completion is dropped, including any failure carried in Error,
+            // When GetPublicFolderAcceptedSendersCompleted is null, this completion is dropped, including any failure carried in Error,
             // and nothing is reported.
-            if ((this.bs != null)) {
+            if ((this.GetPublicFolderAcceptedSendersCompleted != null)) {
                 // InvokeAsync hands this callback an InvokeCompletedEventArgs, so the cast holds
                 // for every completion it posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. When Error is set or Cancelled
                 // is true, Results holds no usable response.
-                this.bs(this, new GetPublicFolderAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPublicFolderAcceptedSendersCompleted(this, new GetPublicFolderAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,11 +115,11 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetPublicFolderAcceptedSendersOperationCompleted(object arg) {
-            // When bt is null, the outcome of the accepted-senders update, including any failure,
+            // When SetPublicFolderAcceptedSendersCompleted is null, the outcome of the accepted-senders update, including any failure,
             // goes unreported.
-            if ((this.bt != null)) {
+            if ((this.SetPublicFolderAcceptedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new SetPublicFolderAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPublicFolderAcceptedSendersCompleted(this, new SetPublicFolderAcceptedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,10 +179,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetPublicFolderRejectedSendersOperationCompleted(object arg) {
-            // When bu is null, the rejected-senders result is discarded.
-            if ((this.bu != null)) {
+            // When GetPublicFolderRejectedSendersCompleted is null, the rejected-senders result is discarded.
+            if ((this.GetPublicFolderRejectedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new GetPublicFolderRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPublicFolderRejectedSendersCompleted(this, new GetPublicFolderRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,11 +240,11 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnSetPublicFolderRejectedSendersOperationCompleted(object arg) {
-            // When bv is null, the outcome of the rejected-senders update, including any failure,
+            // When SetPublicFolderRejectedSendersCompleted is null, the outcome of the rejected-senders update, including any failure,
             // goes unreported.
-            if ((this.bv != null)) {
+            if ((this.SetPublicFolderRejectedSendersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new SetPublicFolderRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPublicFolderRejectedSendersCompleted(this, new SetPublicFolderRejectedSendersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,10 +301,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnMailEnablePublicFolderOperationCompleted(object arg) {
-            // When bw is null, a failure to mail-enable the folder goes unreported.
-            if ((this.bw != null)) {
+            // When MailEnablePublicFolderCompleted is null, a failure to mail-enable the folder goes unreported.
+            if ((this.MailEnablePublicFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new MailEnablePublicFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MailEnablePublicFolderCompleted(this, new MailEnablePublicFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,10 +362,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnMailDisablePublicFolderOperationCompleted(object arg) {
-            // When bx is null, a failure to mail-disable the folder goes unreported.
-            if ((this.bx != null)) {
+            // When MailDisablePublicFolderCompleted is null, a failure to mail-disable the folder goes unreported.
+            if ((this.MailDisablePublicFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new MailDisablePublicFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MailDisablePublicFolderCompleted(this, new MailDisablePublicFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,10 +417,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetOrganizationsOperationCompleted(object arg) {
-            // When bz is null, the organization list from this call is discarded.
-            if ((this.bz != null)) {
+            // When GetOrganizationsCompleted is null, the organization list from this call is discarded.
+            if ((this.GetOrganizationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new GetOrganizationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOrganizationsCompleted(this, new GetOrganizationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,10 +470,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnDeleteServiceOperationCompleted(object arg) {
-            // When ca is null, a failed or cancelled deletion goes unreported.
-            if ((this.ca != null)) {
+            // When DeleteServiceCompleted is null, a failed or cancelled deletion goes unreported.
+            if ((this.DeleteServiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new DeleteServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteServiceCompleted(this, new DeleteServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,10 +524,10 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnGetPublicFolderMailboxesOperationCompleted(object arg) {
-            // When cb is null, the mailbox list from this call is discarded.
-            if ((this.cb != null)) {
+            // When GetPublicFolderMailboxesCompleted is null, the mailbox list from this call is discarded.
+            if ((this.GetPublicFolderMailboxesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new GetPublicFolderMailboxesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPublicFolderMailboxesCompleted(this, new GetPublicFolderMailboxesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,11 +594,11 @@ namespace BribeRa.ExchangeManager {
         }
         
         private void OnAddPublicFolderMailboxOperationCompleted(object arg) {
-            // When cc is null, the result of adding the mailbox is lost, even if the service did
+            // When AddPublicFolderMailboxCompleted is null, the result of adding the mailbox is lost, even if the service did
             // create it.
-            if ((this.cc != null)) {
+            if ((this.AddPublicFolderMailboxCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new AddPublicFolderMailboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPublicFolderMailboxCompleted(this, new AddPublicFolderMailboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -69,16 +69,16 @@ namespace BribeRa.ExchangeManager {
         /// SetMailboxForwardingAsync was called, so on a UI thread it runs back on that thread.
         /// </summary>
         private void OnSetMailboxForwardingOperationCompleted(object arg) {
-            // x is read when the call completes, not when it starts. If it is null at that moment,
+            // SetMailboxForwardingCompleted is read when the call completes, not when it starts. If it is null at that moment,
             // no event args are built, and the Results, Error and Cancelled values of this call
             // reach nobody.
-            if ((this.x != null)) {
+            if ((this.SetMailboxForwardingCompleted != null)) {
                 // The cast holds because this method is only handed to InvokeAsync as its
                 // completion callback, and InvokeAsync always passes an InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. When Error is
                 // set, Results should not be relied on to hold the Response.
-                this.x(this, new SetMailboxForwardingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMailboxForwardingCompleted(this, new SetMailboxForwardingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,12 +147,12 @@ namespace BribeRa.ExchangeManager {
         /// This is posted on the context captured when GetMailboxForwardingAsync was called.
         /// </summary>
         private void OnGetMailboxForwardingOperationCompleted(object arg) {
-            // When y is null at completion time, nothing is raised, and a failure of the call is
+            // When GetMailboxForwardingCompleted is null at completion time, nothing is raised, and a failure of the call is
             // not passed on from here.
-            if ((this.y != null)) {
+            if ((this.GetMailboxForwardingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded as received.
-                this.y(this, new GetMailboxForwardingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMailboxForwardingCompleted(this, new GetMailboxForwardingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,10 +220,10 @@ namespace BribeRa.ExchangeManager {
         /// This runs on the context captured when DisableMailboxForwardingAsync started.
         /// </summary>
         private void OnDisableMailboxForwardingOperationCompleted(object arg) {
-            // z is checked at completion time. If it is null, the outcome is dropped here.
-            if ((this.z != null)) {
+            // DisableMailboxForwardingCompleted is checked at completion time. If it is null, the outcome is dropped here.
+            if ((this.DisableMailboxForwardingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new DisableMailboxForwardingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DisableMailboxForwardingCompleted(this, new DisableMailboxForwardingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,10 +287,10 @@ namespace BribeRa.ExchangeManager {
         /// This is posted to the synchronization context of the starting call.
         /// </summary>
         private void OnGetMailboxPermissionsOperationCompleted(object arg) {
-            // Nothing is raised while aa is null, so the result of the call goes unused here.
-            if ((this.aa != null)) {
+            // Nothing is raised while GetMailboxPermissionsCompleted is null, so the result of the call goes unused here.
+            if ((this.GetMailboxPermissionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new GetMailboxPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMailboxPermissionsCompleted(this, new GetMailboxPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,10 +359,10 @@ namespace BribeRa.ExchangeManager {
         /// Runs on the context captured at SetMailboxPermissionsAsync.
         /// </summary>
         private void OnSetMailboxPermissionsOperationCompleted(object arg) {
-            // The completion is dropped if ab is null at that time.
-            if ((this.ab != null)) {
+            // The completion is dropped if SetMailboxPermissionsCompleted is null at that time.
+            if ((this.SetMailboxPermissionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new SetMailboxPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMailboxPermissionsCompleted(this, new SetMailboxPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,10 +420,10 @@ namespace BribeRa.ExchangeManager {
         /// This is posted to the starting call's context.
         /// </summary>
         private void OnGetMailListsOperationCompleted(object arg) {
-            // When ac is null, the outcome is not passed on.
-            if ((this.ac != null)) {
+            // When GetMailListsCompleted is null, the outcome is not passed on.
+            if ((this.GetMailListsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new GetMailListsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMailListsCompleted(this, new GetMailListsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,10 +481,10 @@ namespace BribeRa.ExchangeManager {
         /// Runs on the context captured at GetDistributionGroupsAsync.
         /// </summary>
         private void OnGetDistributionGroupsOperationCompleted(object arg) {
-            // Nothing is raised while ad is null.
-            if ((this.ad != null)) {
+            // Nothing is raised while GetDistributionGroupsCompleted is null.
+            if ((this.GetDistributionGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new GetDistributionGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDistributionGroupsCompleted(this, new GetDistributionGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,10 +552,10 @@ namespace BribeRa.ExchangeManager {
         /// This is posted to the context of the starting call.
         /// </summary>
         private void OnAddMailListOperationCompleted(object arg) {
-            // Nothing is raised while ae is null.
-            if ((this.ae != null)) {
+            // Nothing is raised while AddMailListCompleted is null.
+            if ((this.AddMailListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new AddMailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddMailListCompleted(this, new AddMailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -622,10 +622,10 @@ namespace BribeRa.ExchangeManager {
         /// Runs on the context captured at AddDistributionGroupAsync.
         /// </summary>
         private void OnAddDistributionGroupOperationCompleted(object arg) {
-            // Nothing is raised while af is null.
-            if ((this.af != null)) {
+            // Nothing is raised while AddDistributionGroupCompleted is null.
+            if ((this.AddDistributionGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new AddDistributionGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDistributionGroupCompleted(this, new AddDistributionGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -689,10 +689,10 @@ namespace BribeRa.ExchangeManager {
         /// This is posted to the context captured at GetMailListMembersAsync.
         /// </summary>
         private void OnGetMailListMembersOperationCompleted(object arg) {
-            // Nothing is raised while ag is null.
-            if ((this.ag != null)) {
+            // Nothing is raised while GetMailListMembersCompleted is null.
+            if ((this.GetMailListMembersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new GetMailListMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMailListMembersCompleted(this, new GetMailListMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -10,6 +10,36 @@ namespace BribeRa.ExchangeManager {
     
     public partial class ExchangeManager : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDistributionGroupEmailAddresses", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response GetDistributionGroupEmailAddresses(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("GetDistributionGroupEmailAddresses", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetDistributionGroupEmailAddresses(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetDistributionGroupEmailAddresses", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndGetDistributionGroupEmailAddresses(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
         /// <summary>
         /// This is shorthand for the overload below with a null user state. Completions of calls
         /// made this way cannot be told apart by UserState.

@@ -603,6 +603,513 @@ namespace BribeRa.ExchangeManager {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeletePublicFolderMailbox", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response DeletePublicFolderMailbox(string AuthUserName, string AuthUserPassword, string ServerIP, string PublicFolderMailboxName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("DeletePublicFolderMailbox", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        ServerIP,
+                        PublicFolderMailboxName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeletePublicFolderMailbox(string AuthUserName, string AuthUserPassword, string ServerIP, string PublicFolderMailboxName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeletePublicFolderMailbox", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        ServerIP,
+                        PublicFolderMailboxName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndDeletePublicFolderMailbox(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeletePublicFolderMailboxAsync(string AuthUserName, string AuthUserPassword, string ServerIP, string PublicFolderMailboxName, System.Xml.XmlNode OptionalParam) {
+            this.DeletePublicFolderMailboxAsync(AuthUserName, AuthUserPassword, ServerIP, PublicFolderMailboxName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void DeletePublicFolderMailboxAsync(string AuthUserName, string AuthUserPassword, string ServerIP, string PublicFolderMailboxName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.DeletePublicFolderMailboxOperationCompleted == null)) {
+                this.DeletePublicFolderMailboxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeletePublicFolderMailboxOperationCompleted);
+            }
+            this.InvokeAsync("DeletePublicFolderMailbox", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        ServerIP,
+                        PublicFolderMailboxName,
+                        OptionalParam}, this.DeletePublicFolderMailboxOperationCompleted, userState);
+        }
+        
+        private void OnDeletePublicFolderMailboxOperationCompleted(object arg) {
+            if ((this.DeletePublicFolderMailboxCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeletePublicFolderMailboxCompleted(this, new DeletePublicFolderMailboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddMailContact", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response AddMailContact(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string ExternalEmailAddress, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("AddMailContact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        ExternalEmailAddress,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginAddMailContact(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string ExternalEmailAddress, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AddMailContact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        ExternalEmailAddress,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndAddMailContact(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AddMailContactAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string ExternalEmailAddress, System.Xml.XmlNode OptionalParam) {
+            this.AddMailContactAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ContactName, ExternalEmailAddress, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void AddMailContactAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string ExternalEmailAddress, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.AddMailContactOperationCompleted == null)) {
+                this.AddMailContactOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddMailContactOperationCompleted);
+            }
+            this.InvokeAsync("AddMailContact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        ExternalEmailAddress,
+                        OptionalParam}, this.AddMailContactOperationCompleted, userState);
+        }
+        
+        private void OnAddMailContactOperationCompleted(object arg) {
+            if ((this.AddMailContactCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddMailContactCompleted(this, new AddMailContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteMailContact", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response DeleteMailContact(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("DeleteMailContact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeleteMailContact(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteMailContact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndDeleteMailContact(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteMailContactAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam) {
+            this.DeleteMailContactAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ContactName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteMailContactAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.DeleteMailContactOperationCompleted == null)) {
+                this.DeleteMailContactOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteMailContactOperationCompleted);
+            }
+            this.InvokeAsync("DeleteMailContact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam}, this.DeleteMailContactOperationCompleted, userState);
+        }
+        
+        private void OnDeleteMailContactOperationCompleted(object arg) {
+            if ((this.DeleteMailContactCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteMailContactCompleted(this, new DeleteMailContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMailContacts", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response GetMailContacts(string AuthUserName, string AuthUserPassword, string OrganizationName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("GetMailContacts", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMailContacts(string AuthUserName, string AuthUserPassword, string OrganizationName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMailContacts", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndGetMailContacts(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMailContactsAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, System.Xml.XmlNode OptionalParam) {
+            this.GetMailContactsAsync(AuthUserName, AuthUserPassword, OrganizationName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetMailContactsAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.GetMailContactsOperationCompleted == null)) {
+                this.GetMailContactsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMailContactsOperationCompleted);
+            }
+            this.InvokeAsync("GetMailContacts", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        OptionalParam}, this.GetMailContactsOperationCompleted, userState);
+        }
+        
+        private void OnGetMailContactsOperationCompleted(object arg) {
+            if ((this.GetMailContactsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetMailContactsCompleted(this, new GetMailContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateMailConcact", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response UpdateMailConcact(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("UpdateMailConcact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginUpdateMailConcact(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateMailConcact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndUpdateMailConcact(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateMailConcactAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam) {
+            this.UpdateMailConcactAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ContactName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateMailConcactAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.UpdateMailConcactOperationCompleted == null)) {
+                this.UpdateMailConcactOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateMailConcactOperationCompleted);
+            }
+            this.InvokeAsync("UpdateMailConcact", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam}, this.UpdateMailConcactOperationCompleted, userState);
+        }
+        
+        private void OnUpdateMailConcactOperationCompleted(object arg) {
+            if ((this.UpdateMailConcactCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateMailConcactCompleted(this, new UpdateMailConcactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddMailContactEmailAddress", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response AddMailContactEmailAddress(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("AddMailContactEmailAddress", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginAddMailContactEmailAddress(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AddMailContactEmailAddress", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndAddMailContactEmailAddress(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AddMailContactEmailAddressAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam) {
+            this.AddMailContactEmailAddressAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ContactName, EmailAddress, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void AddMailContactEmailAddressAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.AddMailContactEmailAddressOperationCompleted == null)) {
+                this.AddMailContactEmailAddressOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddMailContactEmailAddressOperationCompleted);
+            }
+            this.InvokeAsync("AddMailContactEmailAddress", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam}, this.AddMailContactEmailAddressOperationCompleted, userState);
+        }
+        
+        private void OnAddMailContactEmailAddressOperationCompleted(object arg) {
+            if ((this.AddMailContactEmailAddressCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddMailContactEmailAddressCompleted(this, new AddMailContactEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteMailContactEmailAddress", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response DeleteMailContactEmailAddress(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("DeleteMailContactEmailAddress", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeleteMailContactEmailAddress(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteMailContactEmailAddress", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndDeleteMailContactEmailAddress(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteMailContactEmailAddressAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam) {
+            this.DeleteMailContactEmailAddressAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ContactName, EmailAddress, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteMailContactEmailAddressAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.DeleteMailContactEmailAddressOperationCompleted == null)) {
+                this.DeleteMailContactEmailAddressOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteMailContactEmailAddressOperationCompleted);
+            }
+            this.InvokeAsync("DeleteMailContactEmailAddress", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam}, this.DeleteMailContactEmailAddressOperationCompleted, userState);
+        }
+        
+        private void OnDeleteMailContactEmailAddressOperationCompleted(object arg) {
+            if ((this.DeleteMailContactEmailAddressCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteMailContactEmailAddressCompleted(this, new DeleteMailContactEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMailContactEmailAddresses", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response GetMailContactEmailAddresses(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("GetMailContactEmailAddresses", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMailContactEmailAddresses(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMailContactEmailAddresses", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndGetMailContactEmailAddresses(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMailContactEmailAddressesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam) {
+            this.GetMailContactEmailAddressesAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ContactName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetMailContactEmailAddressesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.GetMailContactEmailAddressesOperationCompleted == null)) {
+                this.GetMailContactEmailAddressesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMailContactEmailAddressesOperationCompleted);
+            }
+            this.InvokeAsync("GetMailContactEmailAddresses", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        OptionalParam}, this.GetMailContactEmailAddressesOperationCompleted, userState);
+        }
+        
+        private void OnGetMailContactEmailAddressesOperationCompleted(object arg) {
+            if ((this.GetMailContactEmailAddressesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetMailContactEmailAddressesCompleted(this, new GetMailContactEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetMailcontactEmailAddressAsPrimary", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response SetMailcontactEmailAddressAsPrimary(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("SetMailcontactEmailAddressAsPrimary", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginSetMailcontactEmailAddressAsPrimary(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SetMailcontactEmailAddressAsPrimary", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndSetMailcontactEmailAddressAsPrimary(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetMailcontactEmailAddressAsPrimaryAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam) {
+            this.SetMailcontactEmailAddressAsPrimaryAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ContactName, EmailAddress, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void SetMailcontactEmailAddressAsPrimaryAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ContactName, string EmailAddress, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.SetMailcontactEmailAddressAsPrimaryOperationCompleted == null)) {
+                this.SetMailcontactEmailAddressAsPrimaryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetMailcontactEmailAddressAsPrimaryOperationCompleted);
+            }
+            this.InvokeAsync("SetMailcontactEmailAddressAsPrimary", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ContactName,
+                        EmailAddress,
+                        OptionalParam}, this.SetMailcontactEmailAddressAsPrimaryOperationCompleted, userState);
+        }
+        
+        private void OnSetMailcontactEmailAddressAsPrimaryOperationCompleted(object arg) {
+            if ((this.SetMailcontactEmailAddressAsPrimaryCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetMailcontactEmailAddressAsPrimaryCompleted(this, new SetMailcontactEmailAddressAsPrimaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
         }

@@ -9,6 +9,21 @@ namespace BribeRa.ExchangeManager {
     public partial class ExchangeManager : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetMailboxForwarding", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response SetMailboxForwarding(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string MailboxName, string ForwardType, string ForwardTo, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("SetMailboxForwarding", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        MailboxName,
+                        ForwardType,
+                        ForwardTo,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
         public System.IAsyncResult BeginSetMailboxForwarding(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string MailboxName, string ForwardType, string ForwardTo, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
             // The string must match the name of the synchronous method on this class. The SOAP
             // action, the namespaces and the element names are all taken from that method's
@@ -693,6 +708,516 @@ namespace BribeRa.ExchangeManager {
             if ((this.GetMailListMembersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetMailListMembersCompleted(this, new GetMailListMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDistributionGroupMembers", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response GetDistributionGroupMembers(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("GetDistributionGroupMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetDistributionGroupMembers(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetDistributionGroupMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndGetDistributionGroupMembers(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetDistributionGroupMembersAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam) {
+            this.GetDistributionGroupMembersAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, GroupName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetDistributionGroupMembersAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.GetDistributionGroupMembersOperationCompleted == null)) {
+                this.GetDistributionGroupMembersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDistributionGroupMembersOperationCompleted);
+            }
+            this.InvokeAsync("GetDistributionGroupMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam}, this.GetDistributionGroupMembersOperationCompleted, userState);
+        }
+        
+        private void OnGetDistributionGroupMembersOperationCompleted(object arg) {
+            if ((this.GetDistributionGroupMembersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDistributionGroupMembersCompleted(this, new GetDistributionGroupMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetMailListMembers", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response SetMailListMembers(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, string MembersList, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("SetMailListMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        MembersList,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginSetMailListMembers(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, string MembersList, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SetMailListMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        MembersList,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndSetMailListMembers(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetMailListMembersAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, string MembersList, System.Xml.XmlNode OptionalParam) {
+            this.SetMailListMembersAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ListName, MembersList, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void SetMailListMembersAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, string MembersList, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.SetMailListMembersOperationCompleted == null)) {
+                this.SetMailListMembersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetMailListMembersOperationCompleted);
+            }
+            this.InvokeAsync("SetMailListMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        MembersList,
+                        OptionalParam}, this.SetMailListMembersOperationCompleted, userState);
+        }
+        
+        private void OnSetMailListMembersOperationCompleted(object arg) {
+            if ((this.SetMailListMembersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetMailListMembersCompleted(this, new SetMailListMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetDistributionGroupMembers", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response SetDistributionGroupMembers(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, string GroupMembers, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("SetDistributionGroupMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        GroupMembers,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginSetDistributionGroupMembers(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, string GroupMembers, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SetDistributionGroupMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        GroupMembers,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndSetDistributionGroupMembers(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetDistributionGroupMembersAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, string GroupMembers, System.Xml.XmlNode OptionalParam) {
+            this.SetDistributionGroupMembersAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, GroupName, GroupMembers, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void SetDistributionGroupMembersAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, string GroupMembers, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.SetDistributionGroupMembersOperationCompleted == null)) {
+                this.SetDistributionGroupMembersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetDistributionGroupMembersOperationCompleted);
+            }
+            this.InvokeAsync("SetDistributionGroupMembers", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        GroupMembers,
+                        OptionalParam}, this.SetDistributionGroupMembersOperationCompleted, userState);
+        }
+        
+        private void OnSetDistributionGroupMembersOperationCompleted(object arg) {
+            if ((this.SetDistributionGroupMembersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetDistributionGroupMembersCompleted(this, new SetDistributionGroupMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMailListAdvanceProperties", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response GetMailListAdvanceProperties(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("GetMailListAdvanceProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMailListAdvanceProperties(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMailListAdvanceProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndGetMailListAdvanceProperties(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMailListAdvancePropertiesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam) {
+            this.GetMailListAdvancePropertiesAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ListName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetMailListAdvancePropertiesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.GetMailListAdvancePropertiesOperationCompleted == null)) {
+                this.GetMailListAdvancePropertiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMailListAdvancePropertiesOperationCompleted);
+            }
+            this.InvokeAsync("GetMailListAdvanceProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam}, this.GetMailListAdvancePropertiesOperationCompleted, userState);
+        }
+        
+        private void OnGetMailListAdvancePropertiesOperationCompleted(object arg) {
+            if ((this.GetMailListAdvancePropertiesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetMailListAdvancePropertiesCompleted(this, new GetMailListAdvancePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDistributionGroupAdvancedProperties", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response GetDistributionGroupAdvancedProperties(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("GetDistributionGroupAdvancedProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetDistributionGroupAdvancedProperties(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetDistributionGroupAdvancedProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndGetDistributionGroupAdvancedProperties(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetDistributionGroupAdvancedPropertiesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam) {
+            this.GetDistributionGroupAdvancedPropertiesAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, GroupName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetDistributionGroupAdvancedPropertiesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.GetDistributionGroupAdvancedPropertiesOperationCompleted == null)) {
+                this.GetDistributionGroupAdvancedPropertiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDistributionGroupAdvancedPropertiesOperationCompleted);
+            }
+            this.InvokeAsync("GetDistributionGroupAdvancedProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam}, this.GetDistributionGroupAdvancedPropertiesOperationCompleted, userState);
+        }
+        
+        private void OnGetDistributionGroupAdvancedPropertiesOperationCompleted(object arg) {
+            if ((this.GetDistributionGroupAdvancedPropertiesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDistributionGroupAdvancedPropertiesCompleted(this, new GetDistributionGroupAdvancedPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetMailListAdvanceProperties", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response SetMailListAdvanceProperties(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("SetMailListAdvanceProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginSetMailListAdvanceProperties(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SetMailListAdvanceProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndSetMailListAdvanceProperties(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SetMailListAdvancePropertiesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam) {
+            this.SetMailListAdvancePropertiesAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ListName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void SetMailListAdvancePropertiesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.SetMailListAdvancePropertiesOperationCompleted == null)) {
+                this.SetMailListAdvancePropertiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetMailListAdvancePropertiesOperationCompleted);
+            }
+            this.InvokeAsync("SetMailListAdvanceProperties", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam}, this.SetMailListAdvancePropertiesOperationCompleted, userState);
+        }
+        
+        private void OnSetMailListAdvancePropertiesOperationCompleted(object arg) {
+            if ((this.SetMailListAdvancePropertiesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetMailListAdvancePropertiesCompleted(this, new SetMailListAdvancePropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteMailList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response DeleteMailList(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("DeleteMailList", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeleteMailList(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteMailList", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndDeleteMailList(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteMailListAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam) {
+            this.DeleteMailListAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ListName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteMailListAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.DeleteMailListOperationCompleted == null)) {
+                this.DeleteMailListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteMailListOperationCompleted);
+            }
+            this.InvokeAsync("DeleteMailList", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam}, this.DeleteMailListOperationCompleted, userState);
+        }
+        
+        private void OnDeleteMailListOperationCompleted(object arg) {
+            if ((this.DeleteMailListCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteMailListCompleted(this, new DeleteMailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteDistributionGroup", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response DeleteDistributionGroup(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("DeleteDistributionGroup", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeleteDistributionGroup(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteDistributionGroup", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndDeleteDistributionGroup(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteDistributionGroupAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam) {
+            this.DeleteDistributionGroupAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, GroupName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteDistributionGroupAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string GroupName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.DeleteDistributionGroupOperationCompleted == null)) {
+                this.DeleteDistributionGroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteDistributionGroupOperationCompleted);
+            }
+            this.InvokeAsync("DeleteDistributionGroup", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        GroupName,
+                        OptionalParam}, this.DeleteDistributionGroupOperationCompleted, userState);
+        }
+        
+        private void OnDeleteDistributionGroupOperationCompleted(object arg) {
+            if ((this.DeleteDistributionGroupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteDistributionGroupCompleted(this, new DeleteDistributionGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMailListEmailAddresses", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Response GetMailListEmailAddresses(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam) {
+            object[] results = this.Invoke("GetMailListEmailAddresses", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetMailListEmailAddresses(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetMailListEmailAddresses", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public Response EndGetMailListEmailAddresses(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMailListEmailAddressesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam) {
+            this.GetMailListEmailAddressesAsync(AuthUserName, AuthUserPassword, OrganizationName, MailDomainName, ListName, OptionalParam, null);
+        }
+        
+        /// <remarks/>
+        public void GetMailListEmailAddressesAsync(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string ListName, System.Xml.XmlNode OptionalParam, object userState) {
+            if ((this.GetMailListEmailAddressesOperationCompleted == null)) {
+                this.GetMailListEmailAddressesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetMailListEmailAddressesOperationCompleted);
+            }
+            this.InvokeAsync("GetMailListEmailAddresses", new object[] {
+                        AuthUserName,
+                        AuthUserPassword,
+                        OrganizationName,
+                        MailDomainName,
+                        ListName,
+                        OptionalParam}, this.GetMailListEmailAddressesOperationCompleted, userState);
+        }
+        
+        private void OnGetMailListEmailAddressesOperationCompleted(object arg) {
+            if ((this.GetMailListEmailAddressesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetMailListEmailAddressesCompleted(this, new GetMailListEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -33,7 +33,7 @@ namespace BribeRa.Tests {
             proxy.GetMailDomainsCompleted += (sender, e) => completed.SetResult(e);
             object state = new object();
             proxy.GetMailDomainsAsync(StandIn.UserName, StandIn.Password, "org1", null, state);
-            GetMailDomainsCompletedEventArgs args = await WithinTenSeconds(completed.Task);
+            GetMailDomainsCompletedEventArgs args = await StandIn.WithinTenSeconds(completed.Task);
             Assert.Null(args.Error);
             Assert.Same(state, args.UserState);
             Assert.Equal("0", args.Result.ErrorCode);
@@ -46,7 +46,7 @@ namespace BribeRa.Tests {
             TaskCompletionSource<GetMailDomainsCompletedEventArgs> completed = new TaskCompletionSource<GetMailDomainsCompletedEventArgs>();
             proxy.GetMailDomainsCompleted += (sender, e) => completed.SetResult(e);
             proxy.GetMailDomainsAsync(StandIn.UserName, StandIn.Password, Unreadable, null);
-            GetMailDomainsCompletedEventArgs args = await WithinTenSeconds(completed.Task);
+            GetMailDomainsCompletedEventArgs args = await StandIn.WithinTenSeconds(completed.Task);
             Assert.IsType<SoapException>(args.Error);
             TargetInvocationException thrown = Assert.Throws<TargetInvocationException>(() => args.Result);
             Assert.Same(args.Error, thrown.InnerException);
@@ -59,11 +59,6 @@ namespace BribeRa.Tests {
             Response response = proxy.EndGetMailboxDatabases(started);
             Assert.Equal("0", response.ErrorCode);
             Assert.Equal("owner1", StandIn.Received(response, "OwnerName"));
-        }
-
-        private static async Task<T> WithinTenSeconds<T>(Task<T> task) {
-            Assert.Same(task, await Task.WhenAny(task, Task.Delay(10000)));
-            return task.Result;
         }
     }
 }

@@ -1,6 +1,7 @@
 namespace BribeRa.Tests {
     using System;
     using System.Reflection;
+    using System.Threading.Tasks;
     using System.Xml;
     using ServiceStandIn;
     using Xunit;
@@ -38,6 +39,12 @@ namespace BribeRa.Tests {
 
         public static string Received(BribeRa.DynamicsCRMManager.Response response, string name) {
             return Received(response.ResponseData, name);
+        }
+
+        // The completion of an event-based call, which must come within ten seconds.
+        public static async Task<T> WithinTenSeconds<T>(Task<T> completion) {
+            Assert.Same(completion, await Task.WhenAny(completion, Task.Delay(10000)));
+            return await completion;
         }
 
         private static string Received(XmlNode data, string name) {

@@ -84,8 +84,14 @@ namespace ServiceStandIn {
             context.Response.StatusCode = status;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            try {
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+            catch (Exception e) when (e is IOException || e is HttpListenerException) {
+                // The caller gave up on the call (its Timeout passed) and closed the connection first.
+                context.Response.Abort();
+            }
         }
 
         private string Respond(XmlElement operation) {

@@ -1,9 +1,12 @@
 namespace BribeRa.Tests {
     using System;
+    using System.Diagnostics;
+    using System.Net;
     using System.Reflection;
     using System.Threading.Tasks;
     using System.Web.Services.Protocols;
     using BribeRa.ExchangeManager;
+    using ServiceStandIn;
     using Xunit;
 
     // The sync, event-based and Begin/End forms, and how each brings back what the service says.
@@ -50,6 +53,38 @@ namespace BribeRa.Tests {
             Assert.IsType<SoapException>(args.Error);
             TargetInvocationException thrown = Assert.Throws<TargetInvocationException>(() => args.Result);
             Assert.Same(args.Error, thrown.InnerException);
+        }
+
+        [Fact]
+        public void CallsThatTimeOutLeaveTheStandInAnswering() {
+            // The stand-in as the README starts it, in a process of its own.
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + typeof(StandInServer).Assembly.Location + "\" http://localhost:8709/taldalor/");
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            Process standIn = Process.Start(start);
+            try {
+                standIn.StandardOutput.ReadLine();
+                ExchangeManager proxy = new ExchangeManager();
+                proxy.Url = "http://localhost:8709/taldalor/ExchangeManager.asmx";
+                // With a 1 ms Timeout the caller gives up and closes the connection while the
+                // stand-in is still answering.
+                proxy.Timeout = 1;
+                for (int i = 0; i < 50; i++) {
+                    try {
+                        proxy.GetMailDomains(StandIn.UserName, StandIn.Password, "org1", null);
+                    }
+                    catch (WebException) {
+                    }
+                }
+                proxy.Timeout = 10000;
+                Assert.Equal("0", proxy.GetMailDomains(StandIn.UserName, StandIn.Password, "org1", null).ErrorCode);
+                Assert.False(standIn.HasExited);
+            }
+            finally {
+                if (!standIn.HasExited) {
+                    standIn.Kill();
+                }
+            }
         }
 
         [Fact]

@@ -251,7 +251,7 @@ namespace BribeRa.ExchangeManager {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MailEnablePublicFolder", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Response MailEnablePublicFolder(string AuthUserName, string AuthUserPassword, string OrganizationName, string MailDomainName, string PublicFolderName, System.Xml.XmlNode OptionalParam) {
-            // Every public-folder operation sends the same six values in the same order.
+            // Like most operations on one public folder, this sends six values in this order.
             // Organization, domain and folder names travel as separate elements, not as one
             // combined address.
             object[] results = this.Invoke("MailEnablePublicFolder", new object[] {
